@@ -1,0 +1,3 @@
+namespace Sellerix.Types.Interfaces {
+    public interface IBaseDTO { }
+}
